@@ -10,4 +10,11 @@ namespace ObroVik.Extensions
         public AdxFormParam Param;
         public object Glyph;
     }
+
+    /// <summary>
+    /// A form's parameters.
+    /// </summary>
+    internal class AdxFormParam
+    {
+    }
 }
